@@ -27,7 +27,7 @@ namespace ADISYON_3
 		/// </summary>
 		public static string ApplicationPath()
 		{
-			string s = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+			string s = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
 			s += "\\";
 			return s;
 		}
