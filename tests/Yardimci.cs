@@ -1,0 +1,121 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using ADISYON_3;
+using Sunucu;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Each test starts the server replacement on a free port and the main window as Program.Main
+/// does, pointed at it. Modal dialogs are driven by steps that a timer of their modal loop runs.
+/// </summary>
+public abstract class Yardimci : IDisposable
+{
+	protected SiparisSunucusu Sunucu;
+	protected MainForm Ana;
+	Exception Hata;
+	Timer Bekci = new Timer { Interval = 20000 };
+	
+	protected Yardimci()
+	{
+		Sunucu = new SiparisSunucusu(0);
+		Genel.AyarStr.Text = "PORT=" + Sunucu.Port + "\r\nPDATIP=1";
+		// A step that failed or a form that never closed would hold the test: close them all.
+		Bekci.Tick += (s, e) =>
+		{
+			Hata = Hata ?? new TimeoutException("a dialog stayed open");
+			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+				f.Close();
+		};
+		Bekci.Start();
+	}
+	
+	protected void Baslat()
+	{
+		Ana = new MainForm();
+		Ana.Show();
+	}
+	
+	public void Dispose()
+	{
+		Bekci.Dispose();
+		Ana?.Close();
+		if (Hata != null)
+			throw Hata;
+	}
+	
+	/// <summary>
+	/// Runs Adim on the next form of type T that shows as a dialog.
+	/// </summary>
+	protected void Sonra<T>(Action<T> Adim) where T : Form
+	{
+		Timer t = new Timer { Interval = 50 };
+		t.Tick += (s, e) =>
+		{
+			T f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Modal && x.Visible);
+			if (f == null)
+				return;
+			t.Dispose();
+			try
+			{
+				Adim(f);
+			}
+			catch (Exception ex)
+			{
+				Hata = Hata ?? ex;
+				f.Close();
+			}
+		};
+		t.Start();
+	}
+	
+	/// <summary>
+	/// The next message box's text, answered with the button Dugme.
+	/// </summary>
+	protected Func<string> Mesaj(string Dugme = "OK")
+	{
+		string metin = null;
+		Sonra<Form>(f =>
+		{
+			metin = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+			Tikla(f, Dugme);
+		});
+		return () => metin;
+	}
+	
+	/// <summary>
+	/// Clicks the button named, or showing, Ad anywhere on the form.
+	/// </summary>
+	protected static void Tikla(Control c, string Ad)
+	{
+		Bul<Button>(c, Ad).PerformClick();
+	}
+	
+	protected static T Bul<T>(Control c, string Ad) where T : Control
+	{
+		foreach (Control alt in c.Controls)
+		{
+			if (alt is T && (alt.Name == Ad || alt.Text == Ad))
+				return (T)alt;
+			T bulunan = Bul<T>(alt, Ad);
+			if (bulunan != null)
+				return bulunan;
+		}
+		return null;
+	}
+	
+	/// <summary>
+	/// Opens bill FisNo from the main window and runs Adim on the bill screen, which then closes.
+	/// </summary>
+	protected void Adisyon(string FisNo, Action<AdisyonForm> Adim)
+	{
+		Sonra<AdisyonForm>(a =>
+		{
+			Adim(a);
+			a.Close();
+		});
+		Ana.textBoxFisNo.Text = FisNo;
+		Ana.buttonAc.PerformClick();
+	}
+}
