@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using ADISYON_3;
@@ -90,6 +91,14 @@ public abstract class Yardimci : IDisposable
 	protected static void Tikla(Control c, string Ad)
 	{
 		Bul<Button>(c, Ad).PerformClick();
+	}
+	
+	/// <summary>
+	/// Column Kolon of a grid's rows, in the grid's order.
+	/// </summary>
+	protected static string[] Kolon(DataGrid Grid, string Kolon)
+	{
+		return (Grid.DataSource as DataView).Cast<DataRowView>().Select(r => r[Kolon].ToString()).ToArray();
 	}
 	
 	protected static T Bul<T>(Control c, string Ad) where T : Control

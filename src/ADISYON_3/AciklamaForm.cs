@@ -235,9 +235,7 @@ namespace ADISYON_3
 				{
 					buttonSil.Enabled = false;
 
-                    // The row index is read from the view's table, so it points at the right row
-                    // only while the view is unsorted and unfiltered.
-                    _mainform.SendTcpMessage("COMMAND=ACIKLAMASIL^MBLKODU=" + FisHrKodu + "^MSILINENBLKODU=" + (PreviewGrid.DataSource as DataView).Table.Rows[PreviewGrid.CurrentRowIndex]["BLKODU"].ToString() + "^MFISNO=" + FisBlKodu);
+                    _mainform.SendTcpMessage("COMMAND=ACIKLAMASIL^MBLKODU=" + FisHrKodu + "^MSILINENBLKODU=" + (PreviewGrid.DataSource as DataView)[PreviewGrid.CurrentRowIndex]["BLKODU"].ToString() + "^MFISNO=" + FisBlKodu);
 					RefreshAciklama();
 					buttonSil.Enabled = true;
 				}
