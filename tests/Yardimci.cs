@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,23 +14,24 @@ using Sunucu;
 /// </summary>
 public abstract class Yardimci : IDisposable
 {
-	protected SiparisSunucusu Sunucu;
 	protected MainForm Ana;
 	Exception Hata;
-	Timer Bekci = new Timer { Interval = 20000 };
+	List<Timer> Zamanlayicilar = new List<Timer>();
 	
 	protected Yardimci()
 	{
-		Sunucu = new SiparisSunucusu(0);
-		Genel.AyarStr.Text = "PORT=" + Sunucu.Port + "\r\nPDATIP=1";
+		SiparisSunucusu sunucu = new SiparisSunucusu(0);
+		Genel.AyarStr.Text = "PORT=" + sunucu.Port + "\r\nPDATIP=1";
 		// A step that failed or a form that never closed would hold the test: close them all.
-		Bekci.Tick += (s, e) =>
+		Timer bekci = new Timer { Interval = 20000 };
+		Zamanlayicilar.Add(bekci);
+		bekci.Tick += (s, e) =>
 		{
 			Hata = Hata ?? new TimeoutException("a dialog stayed open");
 			foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
 				f.Close();
 		};
-		Bekci.Start();
+		bekci.Start();
 	}
 	
 	protected void Baslat()
@@ -40,10 +42,10 @@ public abstract class Yardimci : IDisposable
 	
 	public void Dispose()
 	{
-		Bekci.Dispose();
+		Zamanlayicilar.ForEach(t => t.Dispose());
 		Ana?.Close();
 		if (Hata != null)
-			throw Hata;
+			System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(Hata).Throw();
 	}
 	
 	/// <summary>
@@ -51,13 +53,19 @@ public abstract class Yardimci : IDisposable
 	/// </summary>
 	protected void Sonra<T>(Action<T> Adim) where T : Form
 	{
+		Sonra(typeof(T), f => Adim((T)f));
+	}
+	
+	void Sonra(Type Tur, Action<Form> Adim)
+	{
 		Timer t = new Timer { Interval = 50 };
+		Zamanlayicilar.Add(t);
 		t.Tick += (s, e) =>
 		{
-			T f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Modal && x.Visible);
+			Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.GetType() == Tur && x.Modal && x.Visible);
 			if (f == null)
 				return;
-			t.Dispose();
+			t.Stop();
 			try
 			{
 				Adim(f);
@@ -77,7 +85,7 @@ public abstract class Yardimci : IDisposable
 	protected Func<string> Mesaj(string Dugme = "OK")
 	{
 		string metin = null;
-		Sonra<Form>(f =>
+		Sonra(typeof(MessageBox).GetNestedType("MessageBoxForm", System.Reflection.BindingFlags.NonPublic), f =>
 		{
 			metin = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
 			Tikla(f, Dugme);
