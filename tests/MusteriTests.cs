@@ -49,10 +49,18 @@ public class MusteriTests : Yardimci
 		{
 			Sonra<MusteriForm>(m => Tikla(m, "Tamam"));
 			Tikla(a, "buttonMusteri");
+			Sonra<MusteriForm>(m =>
+			{
+				Bul<TextBox>(m, "textBoxAdi").Text = "yok";
+				Tikla(m, "Bul");
+				Tikla(m, "Tamam");
+			});
+			Tikla(a, "buttonMusteri");
 			Assert.Equal("", a.labelMusteri.Text);
 			
 			Sonra<MusteriForm>(m =>
 			{
+				Tikla(m, "Temizle");
 				Tikla(m, "Bul");
 				m.MusteriGrid.CurrentRowIndex = 2;
 				Tikla(m, "Tamam");

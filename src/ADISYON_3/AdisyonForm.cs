@@ -78,7 +78,7 @@ namespace ADISYON_3
 		void ButtonMusteriClick(object sender, EventArgs e)
 		{
 			MusteriForm mForm = _mainform._musteriform;
-			if (mForm.ShowDialog() == DialogResult.OK && mForm.MusteriGrid.DataSource != null && mForm.MusteriGrid.CurrentRowIndex >= 0)
+			if (mForm.ShowDialog() == DialogResult.OK && mForm.MusteriGrid.DataSource != null && mForm.MusteriGrid.CurrentRowIndex < (mForm.MusteriGrid.DataSource as DataView).Count)
 			{
 				string musteri = (mForm.MusteriGrid.DataSource as DataView)[mForm.MusteriGrid.CurrentRowIndex]["BLKODU"].ToString();
 				if (_mainform.SendTcpMessage("COMMAND=MUSTERISEC^MFISNO=" + FisNo + "^MMUSTERIBLKODU=" + musteri))
@@ -108,7 +108,7 @@ namespace ADISYON_3
 			YaziciForm yForm = new YaziciForm();
 			yForm.YaziciGrid.DataSource = _mainform.CevapTablosu("YAZICILISTE");
 			yForm.YaziciGridDuzenle();
-			if (yForm.ShowDialog() == DialogResult.OK && yForm.YaziciGrid.CurrentRowIndex >= 0)
+			if (yForm.ShowDialog() == DialogResult.OK && yForm.YaziciGrid.CurrentRowIndex < (yForm.YaziciGrid.DataSource as DataView).Count)
 			{
 				string istek = "^MFISNO=" + FisNo + "^MYAZICI=" + (yForm.YaziciGrid.DataSource as DataView)[yForm.YaziciGrid.CurrentRowIndex]["BLKODU"];
 				if (_mainform.SendTcpMessage("COMMAND=RESMIADISYON" + istek))
