@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using ADISYON_3;
 using BrivinoFonksiyonlari;
@@ -58,6 +59,11 @@ public class AdisyonTests : Yardimci
 			Tikla(n, "G_EKLEBUTTON_0");
 			Tikla(n, "G_EKLEBUTTON_1");
 			Assert.Equal(new[] { "Adana Kebap", "  3 Acili", "  1 Sogansiz" }, Kolon(n.PreviewGrid, "STOKADISTR"));
+			Assert.True(n.PreviewGrid.Bottom <= Bul<Button>(n, "buttonSil").Top);
+			
+			// Built again, the list replaces every generated control.
+			n.ListeOlustur();
+			Assert.Equal(3 * n.AciklamaTable.Rows.Count, n.panel1.Controls.Cast<Control>().Count(c => c.Name.StartsWith("G_")));
 		});
 	}
 	
@@ -99,11 +105,13 @@ public class AdisyonTests : Yardimci
 			n.PreviewGrid.CurrentRowIndex = 1;
 			Mesaj("No");
 			Tikla(n, "buttonSil");
-			n.PreviewGrid.CurrentRowIndex = 0;
+			// The line itself, wherever the sort puts it, stays.
+			(n.PreviewGrid.DataSource as DataView).Sort = "STOKADISTR";
+			n.PreviewGrid.CurrentRowIndex = 1;
 			var ret = Mesaj();
 			Tikla(n, "buttonSil");
 			Assert.Equal("Bu işlemi açıklama giriş bölümünden silemezsiniz.", ret());
-			Assert.Equal(new[] { "Adana Kebap", "  1 Acili" }, Kolon(n.PreviewGrid, "STOKADISTR"));
+			Assert.Equal(new[] { "  1 Acili", "Adana Kebap" }, Kolon(n.PreviewGrid, "STOKADISTR"));
 		});
 	}
 	
@@ -126,6 +134,9 @@ public class AdisyonTests : Yardimci
 				Sonra<DonusumForm>(d =>
 				{
 					Assert.Equal("Urfa Kebap", ((DataTable)d.DonusumGrid.DataSource).Rows[0]["CINSI_STR"]);
+					Assert.True(d.DonusumGrid.Bottom <= Bul<Panel>(d, "panelButton").Top);
+					((DataTable)d.DonusumGrid.DataSource).DefaultView.Sort = "CINSI_STR";
+					d.DonusumGrid.CurrentRowIndex = 1;
 					Tikla(d, "Tamam");
 				});
 				Tikla(n, "buttonDonusum");

@@ -44,6 +44,7 @@ public class HesapTests : Yardimci
 			{
 				Assert.Equal(new[] { "Kasa Yazicisi", "Bar Yazicisi" }, Kolon(y.YaziciGrid, "TANIMI"));
 				Assert.Equal("Yazici Tanimi", y.YaziciGrid.TableStyles[0].GridColumnStyles["TANIMI"].HeaderText);
+				Assert.True(y.YaziciGrid.Bottom <= Bul<Panel>(y, "panelButton").Top);
 				Tikla(y, "Vazgec");
 			});
 			Tikla(a, "buttonResmi");

@@ -36,6 +36,8 @@ namespace ADISYON_3
             PreviewGrid = new DataGrid();
 			PreviewGrid.Parent = panel2;
             PreviewGrid.Dock = DockStyle.Fill;
+            // Docking runs from the back; in front, the grid fills only what the delete button leaves.
+            PreviewGrid.BringToFront();
             PreviewGrid.BackgroundColor = Color.White;
             PreviewGrid.BackColor = Color.White; 
            
@@ -89,7 +91,7 @@ namespace ADISYON_3
 			dForm.DonusumGridDuzenle();
             if (dForm.ShowDialog() == DialogResult.OK)
             {
-                _mainform.SendTcpMessage("COMMAND=DONUSUM^MBLKODU=" + FisHrKodu + "^MACIKLAMABLKODU=" + DonusumTable.Rows[dForm.DonusumGrid.CurrentRowIndex]["BLKODU"].ToString() + "^MFISNO=" + FisBlKodu);
+                _mainform.SendTcpMessage("COMMAND=DONUSUM^MBLKODU=" + FisHrKodu + "^MACIKLAMABLKODU=" + DonusumTable.DefaultView[dForm.DonusumGrid.CurrentRowIndex]["BLKODU"].ToString() + "^MFISNO=" + FisBlKodu);
             }
             dForm.Dispose();
             dForm = null;
@@ -174,8 +176,8 @@ namespace ADISYON_3
 			int i = 10;
             
             // Only generated controls carry the "G_" prefix, so designer controls survive this
-            // clear.
-            foreach (Control ctr in panel1.Controls)
+            // clear. A disposed control leaves panel1.Controls at once, so a copy is walked.
+            foreach (Control ctr in new System.Collections.ArrayList(panel1.Controls))
             {
                 if (ctr.Name != "" && ctr.Name.Substring(0, 2) == "G_") ctr.Dispose(); 
                 
@@ -223,8 +225,8 @@ namespace ADISYON_3
 		void ButtonSilClick(object sender, EventArgs e)
 		{
 			DialogResult sonuc;
-			// Row 0 is the item itself rather than a note, so it cannot be deleted here.
-			if (PreviewGrid.CurrentRowIndex == 0)
+			// The table's row 0 is the item itself rather than a note, so it cannot be deleted here.
+			if ((PreviewGrid.DataSource as DataView)[PreviewGrid.CurrentRowIndex].Row == (PreviewGrid.DataSource as DataView).Table.Rows[0])
 			{
 				MessageBox.Show(Genel.@_("Bu işlemi açıklama giriş bölümünden silemezsiniz."), "Brivino Restaurant");
 			}

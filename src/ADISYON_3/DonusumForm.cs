@@ -31,6 +31,8 @@ namespace ADISYON_3
             DonusumGrid.BackColor = Color.White; 
             DonusumGrid.Parent = this;
 			DonusumGrid.Dock = DockStyle.Fill;
+			// Docking runs from the back; in front, the grid fills only what the button panel leaves.
+			DonusumGrid.BringToFront();
 		}
 		public void DonusumGridDuzenle()
 		{

@@ -19,6 +19,8 @@ namespace ADISYON_3
 			YaziciGrid.BackgroundColor = Color.White;
 			YaziciGrid.BackColor = Color.White;
 			YaziciGrid.Parent = this;
+			// Docking runs from the back; in front, the grid fills only what the button panel leaves.
+			YaziciGrid.BringToFront();
 		}
 		
 		public void YaziciGridDuzenle()
