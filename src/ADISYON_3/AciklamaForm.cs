@@ -48,7 +48,7 @@ namespace ADISYON_3
 		private void MiktarButtonClick(object sender, EventArgs e)
 		{
 			_numaraklavye = new NumaraKlavye();
-			_numaraklavye.Text = Genel.@_("Miktar");
+			_numaraklavye.Text = Genel._("Miktar");
 			_numaraklavye.textBoxMiktar.Text = (sender as Button).Text;
 			_numaraklavye.textBoxMiktar.SelectAll();
 			if (_numaraklavye.ShowDialog() == DialogResult.OK)
@@ -71,7 +71,7 @@ namespace ADISYON_3
 				PreviewGrid.TableStyles.Clear();
 				PreviewGrid.TableStyles.Add(tableStyleUrun);
 				PreviewGrid.TableStyles[0].GridColumnStyles["STOKADISTR"].Width = 115;
-				PreviewGrid.TableStyles[0].GridColumnStyles["STOKADISTR"].HeaderText = Genel.@_("Ürün");
+				PreviewGrid.TableStyles[0].GridColumnStyles["STOKADISTR"].HeaderText = Genel._("Ürün");
 				// A width of 0 hides the key columns while keeping them in the row, where the
 				// delete button still reads BLKODU.
 				PreviewGrid.TableStyles[0].GridColumnStyles["URUNADI"].Width = 0;
@@ -203,7 +203,7 @@ namespace ADISYON_3
 				btnNew.Click += new EventHandler(MiktarButtonClick);
 				panel1.Controls.Add(btnNew);
 				
-				btnEkle = new Button();;
+				btnEkle = new Button();
 				btnEkle.Top = i;
 				btnEkle.Left = btnNew.Left + btnNew.Width + 2;
 				btnEkle.Text = ">";
@@ -228,11 +228,11 @@ namespace ADISYON_3
 			// The table's row 0 is the item itself rather than a note, so it cannot be deleted here.
 			if ((PreviewGrid.DataSource as DataView)[PreviewGrid.CurrentRowIndex].Row == (PreviewGrid.DataSource as DataView).Table.Rows[0])
 			{
-				MessageBox.Show(Genel.@_("Bu işlemi açıklama giriş bölümünden silemezsiniz."), "Brivino Restaurant");
+				MessageBox.Show(Genel._("Bu işlemi açıklama giriş bölümünden silemezsiniz."), "Brivino Restaurant");
 			}
 			else
 			{
-				sonuc = MessageBox.Show(Genel.@_("Bu aciklama satiri silinsin mi?"), "Brivino Restaurant", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+				sonuc = MessageBox.Show(Genel._("Bu aciklama satiri silinsin mi?"), "Brivino Restaurant", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
 				if (sonuc == DialogResult.Yes)
 				{
 					buttonSil.Enabled = false;

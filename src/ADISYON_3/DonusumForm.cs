@@ -45,7 +45,7 @@ namespace ADISYON_3
 				DonusumGrid.TableStyles.Clear();
 				DonusumGrid.TableStyles.Add(tableStyleUrun);
 				DonusumGrid.TableStyles[0].GridColumnStyles["CINSI_STR"].Width = 165;
-				DonusumGrid.TableStyles[0].GridColumnStyles["CINSI_STR"].HeaderText = Genel.@_("Urun");
+				DonusumGrid.TableStyles[0].GridColumnStyles["CINSI_STR"].HeaderText = Genel._("Urun");
 				DonusumGrid.TableStyles[0].GridColumnStyles["CINSI"].Width = 0;
 				DonusumGrid.TableStyles[0].GridColumnStyles["BLKODU"].Width = 0;
 				DonusumGrid.TableStyles[0].GridColumnStyles["BLSTKODU"].Width = 0;
