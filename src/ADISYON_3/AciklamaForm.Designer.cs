@@ -71,7 +71,7 @@ namespace ADISYON_3
             this.buttonAciklama.Size = new System.Drawing.Size(232, 22);
             this.buttonAciklama.TabIndex = 14;
             this.buttonAciklama.Text = "Serbest Açıklama Ekle";
-            this.buttonAciklama.Click += new System.EventHandler(this.Button2Click);
+            this.buttonAciklama.Click += new System.EventHandler(this.ButtonAciklamaClick);
             // 
             // panelButton
             // 

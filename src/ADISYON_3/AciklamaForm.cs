@@ -100,7 +100,7 @@ namespace ADISYON_3
 		
 		}
 		
-		void Button2Click(object sender, EventArgs e)
+		void ButtonAciklamaClick(object sender, EventArgs e)
 		{
 			string normalsonuc = "";
 			InputBoxForm ibForm = new InputBoxForm();
