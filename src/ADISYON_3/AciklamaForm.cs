@@ -153,7 +153,7 @@ namespace ADISYON_3
                 // Each add button's Tag is its row index, so it pairs with the quantity button
                 // named "G_MIKTARBUTTON_" plus that index; with no match the quantity stays "1".
                 if (ctr.Name == "G_MIKTARBUTTON_" + ((sender as Button).Tag).ToString())
-                    sMiktar = (ctr as Button).Text;
+                    sMiktar = ctr.Text;
  			}
             // The preset panel is disabled during the send and refresh so a second tap cannot
             // queue a duplicate add.

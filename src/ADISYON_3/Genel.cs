@@ -79,14 +79,14 @@ namespace ADISYON_3
 			if (LangStr.Count == 0) return;
 			
 			if (control is Form)
-				(control as Form).Text = _((control as Form).Text);
+				control.Text = _(control.Text);
 
 			foreach (Control c in control.Controls)
 			{
-				if (c is Label) (c as Label).Text = _((c as Label).Text);
-				if (c is Button) (c as Button).Text = _((c as Button).Text);
-				if (c is TabPage) (c as TabPage).Text = _((c as TabPage).Text);
-				if (c is RadioButton) (c as RadioButton).Text = _((c as RadioButton).Text);
+				if (c is Label) c.Text = _(c.Text);
+				if (c is Button) c.Text = _(c.Text);
+				if (c is TabPage) c.Text = _(c.Text);
+				if (c is RadioButton) c.Text = _(c.Text);
 					
 				// Recurses into every child, so controls inside panels and tab pages are also
 				// translated.
@@ -139,8 +139,7 @@ namespace ADISYON_3
 		
 		public static DataGridTextBoxColumn NewCol(string FieldName, int ColumnWidth, string Caption)
 		{
-			DataGridTextBoxColumn ret = null;
-			ret = new DataGridTextBoxColumn();
+			DataGridTextBoxColumn ret = new DataGridTextBoxColumn();
 			ret.MappingName = FieldName;
 			ret.NullText = "";
 			ret.HeaderText = Caption;

@@ -8,9 +8,9 @@ namespace VCLClasses
 /// </summary>
 [System.Flags]
 internal enum TStringsDefined {
-  Delimiter         = (int)(1 << 0),
-  QuoteChar         = (int)(1 << 1),
-  NameValueSeparator= (int)(1 << 2)
+  Delimiter         = 1 << 0,
+  QuoteChar         = 1 << 1,
+  NameValueSeparator= 1 << 2
 }
 public enum TDuplicates {Ignore, Accept, Error};
 public delegate int TStringListSortCompare(TStringList AList, int AIndex1,
